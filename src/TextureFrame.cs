@@ -54,7 +54,7 @@ public class TextureFrame : ITextureFrame
 
     public int Rotation => 0;
 
-    public bool IsTopRowFirst => true;
+    public bool IsTopRowFirst => false;
 
     public FramePixelFormat Format => FramePixelFormat.ABGR;
 

@@ -10,7 +10,7 @@ public class TextureFrameTests
     public void HandsTextureOnAsFrame()
     {
         IFrame frame = new TextureFrame(new Texture2D(640, 480));
-        Assert.Equal((640, 480, FramePixelFormat.ABGR, 0, true, false), (frame.Width, frame.Height, frame.Format, frame.Rotation, frame.IsTopRowFirst, frame.Buffered));
+        Assert.Equal((640, 480, FramePixelFormat.ABGR, 0, false, false), (frame.Width, frame.Height, frame.Format, frame.Rotation, frame.IsTopRowFirst, frame.Buffered));
         Assert.Null(frame.Buffer);
     }
 
